@@ -358,7 +358,8 @@ namespace Lormebex.Ciaza.Ciaza16{
         }
 
         /// <summary>
-        /// Adds up the week sums of the BPD, AC, HC and FL panels into wi_bpd, as X and Y totals.
+        /// Adds up the week sums of the BPD, AC, HC and FL panels into wi_bpd, as X and Y totals,
+        /// and shows their mean, X/Y days, on Page2 as "W+D".
         /// </summary>
         private void checkBox5_CheckedChanged(object sender, System.EventArgs e){
             Point wi_bpd = FunHelp.sumaWeek(Page2.BPDPanel);
@@ -369,6 +370,8 @@ namespace Lormebex.Ciaza.Ciaza16{
             wi_bpd.Offset(wi_hc.X, wi_hc.Y);
             Point wi_fl = FunHelp.sumaWeek(Page2.FLPanel);
             wi_bpd.Offset(wi_fl.X, wi_fl.Y);
+            int dni = wi_bpd.Y == 0 ? 0 : (int)Math.Round((double)wi_bpd.X / wi_bpd.Y);
+            Page2.SredniWiekCiazy.Text = dni == 0 ? "" : (dni / 7) + "+" + (dni % 7);
         }
         /// <summary>
         /// With a menstrual-period date and a positive TCD value, the age comes from the TCD panel

@@ -1,11 +1,9 @@
 using System.Windows.Forms;
 
 using Lormebex;
-using Lormebex.Properties;
 using Lormebex.Ciaza.Ciaza16;
 using Lormebex.Printing;
 
-using Lormebex.Mjm;
 
 
 

@@ -2,14 +2,9 @@ using System.Windows.Forms;
 
 using Lormebex.Ciaza;
 using Lormebex;
-using Lormebex.BioMetria;
-using Lormebex.Ciaza.Utility;
 using Lormebex.Ciaza.Ciaza16;
 using System.Globalization;
-using Lormebex.Ciaza.Ciaza14;
 using System.Diagnostics.CodeAnalysis;
-using Lormebex.Lormebex_Components_Data;
-using Lormebex.Lormebex_Forms.ComponentStorages;
 
 namespace Lormebex.Ciaza.Ciaza16 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Lormebex;
-using Lormebex.Classes.TypesDAL;
 
 namespace Lormebex.Ciaza.Ciaza16 {
     public partial class PlodDataModule : AbstractDataModule {

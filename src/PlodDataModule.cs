@@ -10,7 +10,7 @@ namespace Lormebex.Ciaza.Ciaza16
 	/// can be parsed. This data will be Stored in PlodDataModule.
 	/// </summary>
 	// ===================================================================
-	public class PlodDataModule : AbstractDataModule
+	public partial class PlodDataModule : AbstractDataModule
 	{
 		/// <summary>
 		/// Like trisomia and mark, these fields are only set in their declarations. Initialize does
