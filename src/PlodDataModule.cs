@@ -10,6 +10,7 @@ namespace Lormebex.Ciaza.Ciaza16
 	/// can be parsed. This data will be Stored in PlodDataModule.
 	/// </summary>
 	// ===================================================================
+	[Serializable]
 	public partial class PlodDataModule : AbstractDataModule
 	{
 		/// <summary>

@@ -129,8 +129,15 @@ namespace Lormebex
 		private void PlusButton_Click(object sender, EventArgs e)
 		{
 			if (this.lista == null) return;
+			// Every page is stored first: the new module's Initialize reads the choices they save.
+			ItemSelector s = this;
+			do
+			{
+				s.GetData();
+				s = s.NextSelector;
+			} while (s != null && s != this);
 			this.lista.Add(this.NowyModul());
-			this.Pokaz(this.MaxItems, true, this);
+			this.Pokaz(this.MaxItems, false, this);
 		}
 
 		/// <summary>

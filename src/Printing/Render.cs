@@ -139,11 +139,6 @@ namespace Lormebex.Printing
 						x += w;
 					}
 				}
-				if (y + linia > obszar.Bottom)
-				{
-					strona++;
-					y = obszar.Top;
-				}
 			}
 			return strona + 1;
 		}
