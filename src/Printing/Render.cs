@@ -75,13 +75,10 @@ namespace Lormebex.Printing
 				Fragment f = this.elementy[i] as Fragment;
 				if (f == null) return;
 				string tekst = f.Tekst.TrimEnd(' ');
-				if (tekst.Length == 0)
-				{
-					this.elementy.RemoveAt(i);
-					continue;
-				}
-				if (tekst.EndsWith(",")) tekst = tekst.Substring(0, tekst.Length - 1);
-				f.Tekst = tekst;
+				if (tekst.Length == 0) continue;
+				if (!tekst.EndsWith(",")) return;
+				f.Tekst = tekst.Substring(0, tekst.Length - 1);
+				this.elementy.RemoveRange(i + 1, this.elementy.Count - i - 1);
 				return;
 			}
 		}
