@@ -633,7 +633,8 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox17
 			// 
 			this.checkBox17.Name = "checkBox17";
-			this.checkBox17.Text = "Jeanty 1984";
+			this.checkBox17.Enabled = false;
+			this.checkBox17.Text = "brak wzoru";
 			// 
 			// label15
 			// 
@@ -650,7 +651,8 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox18
 			// 
 			this.checkBox18.Name = "checkBox18";
-			this.checkBox18.Text = "Chitty 2002";
+			this.checkBox18.Enabled = false;
+			this.checkBox18.Text = "brak wzoru";
 			// 
 			// label16
 			// 
@@ -711,7 +713,8 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox25
 			// 
 			this.checkBox25.Name = "checkBox25";
-			this.checkBox25.Text = "Snijders 1994";
+			this.checkBox25.Enabled = false;
+			this.checkBox25.Text = "brak wzoru";
 			// 
 			// label18
 			// 

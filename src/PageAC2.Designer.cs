@@ -153,7 +153,8 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox20
 			// 
 			this.checkBox20.Name = "checkBox20";
-			this.checkBox20.Text = "Jeanty 1982";
+			this.checkBox20.Enabled = false;
+			this.checkBox20.Text = "brak wzoru";
 			// 
 			// tOBD
 			// 
@@ -193,7 +194,8 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox21
 			// 
 			this.checkBox21.Name = "checkBox21";
-			this.checkBox21.Text = "Jeanty 1982";
+			this.checkBox21.Enabled = false;
+			this.checkBox21.Text = "brak wzoru";
 			// 
 			// tIOD
 			// 
@@ -233,7 +235,8 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox22
 			// 
 			this.checkBox22.Name = "checkBox22";
-			this.checkBox22.Text = "Jeanty 1984";
+			this.checkBox22.Enabled = false;
+			this.checkBox22.Text = "brak wzoru";
 			// 
 			// tFIB
 			// 
@@ -273,7 +276,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox3
 			// 
 			this.checkBox3.Name = "checkBox3";
-			this.checkBox3.Text = "Mercer 1987";
+			this.checkBox3.Text = "Campbell 1988";
 			// 
 			// tFT
 			// 
@@ -313,7 +316,8 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox5
 			// 
 			this.checkBox5.Name = "checkBox5";
-			this.checkBox5.Text = "Chitty 2002";
+			this.checkBox5.Enabled = false;
+			this.checkBox5.Text = "brak wzoru";
 			// 
 			// tTC
 			// 
@@ -353,7 +357,8 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox6
 			// 
 			this.checkBox6.Name = "checkBox6";
-			this.checkBox6.Text = "Jeanty 1984";
+			this.checkBox6.Enabled = false;
+			this.checkBox6.Text = "brak wzoru";
 			// 
 			// tTIB
 			// 
@@ -393,7 +398,8 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox1
 			// 
 			this.checkBox1.Name = "checkBox1";
-			this.checkBox1.Text = "Jeanty 1984";
+			this.checkBox1.Enabled = false;
+			this.checkBox1.Text = "brak wzoru";
 			// 
 			// tULN
 			// 

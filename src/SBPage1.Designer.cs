@@ -730,7 +730,6 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.checkBox14.Size = new System.Drawing.Size(300, 20);
 			this.checkBox14.TabIndex = 5;
 			this.checkBox14.Text = "Szyja nie uwidoczniona";
-			this.checkBox14.CheckedChanged += new System.EventHandler(this.checkBox14_CheckedChanged);
 			// 
 			// panelSzyja1
 			// 
@@ -1222,7 +1221,6 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.cDlonL1.Size = new System.Drawing.Size(140, 20);
 			this.cDlonL1.TabIndex = 0;
 			this.cDlonL1.Text = "dłoń otwarta";
-			this.cDlonL1.CheckedChanged += new System.EventHandler(this.Dlon_CheckedChanged);
 			// 
 			// cDlonL2
 			// 
@@ -1231,7 +1229,6 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.cDlonL2.Size = new System.Drawing.Size(140, 20);
 			this.cDlonL2.TabIndex = 1;
 			this.cDlonL2.Text = "dłoń zamknięta";
-			this.cDlonL2.CheckedChanged += new System.EventHandler(this.Dlon_CheckedChanged);
 			// 
 			// panelKoscPG
 			// 
@@ -1264,7 +1261,6 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.cDlonP1.Size = new System.Drawing.Size(140, 20);
 			this.cDlonP1.TabIndex = 0;
 			this.cDlonP1.Text = "dłoń otwarta";
-			this.cDlonP1.CheckedChanged += new System.EventHandler(this.Dlon_CheckedChanged);
 			// 
 			// cDlonP2
 			// 
@@ -1273,7 +1269,6 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.cDlonP2.Size = new System.Drawing.Size(140, 20);
 			this.cDlonP2.TabIndex = 1;
 			this.cDlonP2.Text = "dłoń zamknięta";
-			this.cDlonP2.CheckedChanged += new System.EventHandler(this.Dlon_CheckedChanged);
 			// 
 			// panelKoscLD
 			// 

@@ -87,28 +87,5 @@ namespace Lormebex.Ciaza.Ciaza16
 			panel.Controls.Add(label);
 			panel.ResumeLayout(false);
 		}
-
-		/// <summary>
-		/// "Szyja nie uwidoczniona" is all FillRender prints for the neck when ticked, so the neck
-		/// rows are locked meanwhile (their values are kept).
-		/// </summary>
-		private void checkBox14_CheckedChanged(object sender, EventArgs e)
-		{
-			bool wlaczone = !this.checkBox14.Checked;
-			this.panelSzyja1.Enabled = wlaczone;
-			this.panelSzyja2.Enabled = wlaczone;
-			this.panelSzyja3.Enabled = wlaczone;
-		}
-
-		/// <summary>
-		/// "dłoń otwarta" (1) and "dłoń zamknięta" (2) exclude each other: both (3) prints nothing.
-		/// </summary>
-		private void Dlon_CheckedChanged(object sender, EventArgs e)
-		{
-			CheckBox box = (CheckBox)sender;
-			if (!box.Checked || box.Parent == null) return;
-			foreach (Control c in box.Parent.Controls)
-				if (c != box && c is CheckBox) ((CheckBox)c).Checked = false;
-		}
 	}
 }
