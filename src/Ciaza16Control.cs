@@ -284,6 +284,26 @@ namespace Lormebex.Ciaza.Ciaza16{
         }
 
         /// <summary>
+        /// The age the charts use: Page1's, or the biometry mean when Page1 gives none.
+        /// </summary>
+        public double TydzienWykresow() {
+            double weeks = this.Page1.Weeks;
+            if(weeks <= 0 && this.Page2.BioChemicsWeeks > 0) weeks = this.Page2.BioChemicsWeeks;
+            return weeks;
+        }
+
+        /// <summary>
+        /// Puts a page's value for the fetus its selector shows on a Page5 chart, at the exam's
+        /// age, and drops the points of fetuses that are gone.
+        /// </summary>
+        public void UstawPunkt(Lormebex.Wykresy.Wykres wykres, WykresControl wykresControl, double wartosc, ItemSelector selektor) {
+            if(selektor.CurrentItem < 1) return;
+            wykres.SetPoint(new PointF((float)this.TydzienWykresow(), (float)wartosc), selektor.CurrentItem - 1);
+            while(wykres.Points.Count > selektor.MaxItems) wykres.Points.RemoveAt(wykres.Points.Count - 1);
+            wykresControl.Invalidate();
+        }
+
+        /// <summary>
         /// Moves every point of the chart to x = val and leaves each y value unchanged. The current
         /// exam's measurements are all plotted at its gestational age.
         /// </summary>

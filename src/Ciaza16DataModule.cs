@@ -54,10 +54,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			this[NIEZNANA_DATA_KEY] = p1.checkBoxNieznanaData.Checked;
 			this[CIAZA_NUMER_KEY] = (int)p1.CiazaNumer.Value;
 			this[WIEK_CIAZOWY_KEY] = p1.WiekCiazowy.Text;
-			// The charts place an exam with no dated age at the biometry mean, and so does this.
-			double tygodnie = p1.Weeks;
-			if (tygodnie <= 0) tygodnie = c.Page2.BioChemicsWeeks;
-			this[TYGODNIE_KEY] = tygodnie;
+			this[TYGODNIE_KEY] = c.TydzienWykresow();
 			foreach (ItemSelector selektor in Selektory(c)) selektor.GetData();
 		}
 
@@ -71,7 +68,6 @@ namespace Lormebex.Ciaza.Ciaza16
 			Ciaza16Control c = control as Ciaza16Control;
 			if (c == null) return;
 			Page1 p1 = c.Page1;
-			this.WypelnijTabeleCiaz(p1);
 			p1.CiazaNumer.Value = GetInt(CIAZA_NUMER_KEY);
 			p1.Opis.DataBadania.Value = (DateTime)((BadanieDataModule)this[BADANIE_TAB_KEY])[BadanieDataModule.DATA_BADANIA_KEY];
 			p1.OstatniaMiesiaczka.Value = (DateTime)this[OM_KEY];

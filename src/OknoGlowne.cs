@@ -245,6 +245,13 @@ namespace Lormebex.Ciaza.Ciaza16
 			}
 			this.Ciaza.data.WypelnijTabeleCiaz(this.Ciaza.Page1);
 			this.Ciaza.UpdateExtraPoints();
+			this.Wiek();
+		}
+
+		private void Wiek()
+		{
+			this.Ciaza.setWiek();
+			this.labelWiek.Text = "wiek: " + this.Ciaza.wiekPacjent;
 		}
 
 		private void IdPacjentki_ValueChanged(object sender, EventArgs e)
@@ -258,8 +265,7 @@ namespace Lormebex.Ciaza.Ciaza16
 		{
 			if (this.Ciaza.data == null) return;
 			this.Dane[DaneOsoboweDataModule.WIEK_KEY] = this.DataUrodzenia.Value.Date;
-			this.Ciaza.setWiek();
-			this.labelWiek.Text = "wiek: " + this.Ciaza.wiekPacjent;
+			this.Wiek();
 		}
 
 		private void buttonNowe_Click(object sender, EventArgs e)

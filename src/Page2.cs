@@ -38,17 +38,6 @@ namespace Lormebex.Ciaza.Ciaza16
 						c.Text = FunHelp.splitBiometry(ar[row.TabIndex].ToString())[3];
 		}
 
-		private void UstawPunkt(Lormebex.Wykresy.Wykres wykres, Lormebex.Common.WykresControl wykresControl, double wartosc)
-		{
-			Ciaza16Control ciaza = (Ciaza16Control)Lormebex.Common.Util.GetParent(this, typeof(Ciaza16Control));
-			if (ciaza == null || this.PlodSelector.CurrentItem < 1) return; // no fetus shown yet
-			double tydzien = ciaza.Page1.Weeks;
-			if (tydzien <= 0 && ciaza.Page2.BioChemicsWeeks > 0) tydzien = ciaza.Page2.BioChemicsWeeks;
-			wykres.SetPoint(new System.Drawing.PointF((float)tydzien, (float)wartosc), this.PlodSelector.CurrentItem - 1);
-			while (wykres.Points.Count > this.PlodSelector.MaxItems) wykres.Points.RemoveAt(wykres.Points.Count - 1);
-			wykresControl.Invalidate();
-		}
-
 		// The weight of the formula chosen on Page5 goes on the weight chart.
 		public void UpdateWykresWaga()
 		{
@@ -57,16 +46,17 @@ namespace Lormebex.Ciaza.Ciaza16
 			TextBox[] bw = { this.ShepardBW, this.CampbellBW, this.Hadlock1BW, this.Hadlock2BW, this.Hadlock3BW, this.Hadlock4BW };
 			double masa;
 			if (!double.TryParse(bw[p5.GetRodzaj() - 1].Text, NumberStyles.Float, CultureInfo.InvariantCulture, out masa)) masa = 0;
-			this.UstawPunkt(p5.WykresWaga, p5.WagaWykresControl, masa);
+			this.Ciaza.UstawPunkt(p5.WykresWaga, p5.WagaWykresControl, masa, this.PlodSelector);
+		}
+
+		private Ciaza16Control Ciaza
+		{
+			get { return (Ciaza16Control)Lormebex.Common.Util.GetParent(this, typeof(Ciaza16Control)); }
 		}
 
 		private Page5 Strona5
 		{
-			get
-			{
-				Ciaza16Control ciaza = (Ciaza16Control)Lormebex.Common.Util.GetParent(this, typeof(Ciaza16Control));
-				return ciaza == null ? null : ciaza.Page5;
-			}
+			get { return this.Ciaza == null ? null : this.Ciaza.Page5; }
 		}
 
 		// BPD, HC, AC or FL changed: age panels, ratios (%), weights (g), charts.
@@ -84,10 +74,10 @@ namespace Lormebex.Ciaza.Ciaza16
 			Page5 p5 = this.Strona5;
 			if (p5 != null)
 			{
-				this.UstawPunkt(p5.WykresBPD, p5.BPDWykresControl, bpd);
-				this.UstawPunkt(p5.WykresHC, p5.HCWykresControl, hc);
-				this.UstawPunkt(p5.WykresAC, p5.ACWykresControl, ac);
-				this.UstawPunkt(p5.WykresFL, p5.FLWykresControl, fl);
+				this.Ciaza.UstawPunkt(p5.WykresBPD, p5.BPDWykresControl, bpd, this.PlodSelector);
+				this.Ciaza.UstawPunkt(p5.WykresHC, p5.HCWykresControl, hc, this.PlodSelector);
+				this.Ciaza.UstawPunkt(p5.WykresAC, p5.ACWykresControl, ac, this.PlodSelector);
+				this.Ciaza.UstawPunkt(p5.WykresFL, p5.FLWykresControl, fl, this.PlodSelector);
 			}
 			bpd /= 10; hc /= 10; ac /= 10; fl /= 10; // the formulas take cm
 			this.ShepardBW.Text = bpd > 0 && ac > 0 ? Gramy(Shepard(bpd, ac)) : "";

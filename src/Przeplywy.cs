@@ -15,26 +15,15 @@ namespace Lormebex.Ciaza.Ciaza16
 			this.CPP.Text = Iloraz(this.SrodkowaRI.DoubleValue, this.PepowinaRI.DoubleValue);
 		}
 
-		private void UstawPunkt(Lormebex.Wykresy.Wykres wykres, Lormebex.Common.WykresControl wykresControl, double wartosc)
-		{
-			Ciaza16Control ciaza = (Ciaza16Control)Lormebex.Common.Util.GetParent(this, typeof(Ciaza16Control));
-			if (ciaza == null) return;
-			double tydzien = ciaza.Page1.Weeks;
-			if (tydzien <= 0 && ciaza.Page2.BioChemicsWeeks > 0) tydzien = ciaza.Page2.BioChemicsWeeks;
-			wykres.SetPoint(new System.Drawing.PointF((float)tydzien, (float)wartosc), this.PrzeplywySelector.CurrentItem - 1);
-			while (wykres.Points.Count > this.PrzeplywySelector.MaxItems) wykres.Points.RemoveAt(wykres.Points.Count - 1);
-			wykresControl.Invalidate();
-		}
-
 		private void UstawPI()
 		{
 			Ciaza16Control ciaza = (Ciaza16Control)Lormebex.Common.Util.GetParent(this, typeof(Ciaza16Control));
-			if (ciaza == null || this.PrzeplywySelector.CurrentItem < 1) return;
+			if (ciaza == null) return;
 			Page5 p = ciaza.Page5;
-			this.UstawPunkt(p.WykresPI, p.PIWykresControl, this.PepowinaPI.DoubleValue);
-			this.UstawPunkt(p.WykresPIL, p.WykresPILControl, this.LewaPI.DoubleValue);
-			this.UstawPunkt(p.WykresPIR, p.WykresPIPrControl, this.PrawaPI.DoubleValue);
-			this.UstawPunkt(p.WykresPISR, p.WykresPISrControl, this.SrodkowaPI.DoubleValue);
+			ciaza.UstawPunkt(p.WykresPI, p.PIWykresControl, this.PepowinaPI.DoubleValue, this.PrzeplywySelector);
+			ciaza.UstawPunkt(p.WykresPIL, p.WykresPILControl, this.LewaPI.DoubleValue, this.PrzeplywySelector);
+			ciaza.UstawPunkt(p.WykresPIR, p.WykresPIPrControl, this.PrawaPI.DoubleValue, this.PrzeplywySelector);
+			ciaza.UstawPunkt(p.WykresPISR, p.WykresPISrControl, this.SrodkowaPI.DoubleValue, this.PrzeplywySelector);
 		}
 
 		// CPR, CPP and the PI charts follow the PI and RI fields.
