@@ -263,13 +263,10 @@ namespace Lormebex.Ciaza.Ciaza16{
             if( container1 != null ) {
                 Page5 page5 = container1.Page5;
                 if( page5 != null ) {
-                    double weeks = page1.Weeks;
                     // When Page1 gives no positive age, the biochemistry-based week count from
                     // Page2 is used, if there is one. If neither is positive, the points move to x
                     // = 0 or below.
-                    if(weeks <= 0 && Page2.BioChemicsWeeks>0) {
-                        weeks = Page2.BioChemicsWeeks;
-                    }
+                    double weeks = TydzienWykresow();
                     SetXValues(page5.WykresBPD, weeks);
                     SetXValues(page5.WykresHC, weeks);
                     SetXValues(page5.WykresAC, weeks);
