@@ -376,7 +376,8 @@ namespace Lormebex.Ciaza.Ciaza16{
 
         /// <summary>
         /// Adds up the week sums of the BPD, AC, HC and FL panels into wi_bpd, as X and Y totals,
-        /// and shows their mean, X/Y days, on Page2 as "W+D".
+        /// and shows their mean, X/Y days, on Page2 as "W+D". When Page1 gives no age, the chart
+        /// points move to that mean.
         /// </summary>
         private void checkBox5_CheckedChanged(object sender, System.EventArgs e){
             Point wi_bpd = FunHelp.sumaWeek(Page2.BPDPanel);
@@ -389,6 +390,7 @@ namespace Lormebex.Ciaza.Ciaza16{
             wi_bpd.Offset(wi_fl.X, wi_fl.Y);
             int dni = wi_bpd.Y == 0 ? 0 : (int)Math.Round((double)wi_bpd.X / wi_bpd.Y);
             Page2.SredniWiekCiazy.Text = dni == 0 ? "" : (dni / 7) + "+" + (dni % 7);
+            if(this.Page1.Weeks <= 0) this.Page1_OnObliczWiek(this.Page1);
         }
         /// <summary>
         /// With a menstrual-period date and a positive TCD value, the age comes from the TCD panel

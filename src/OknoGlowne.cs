@@ -42,6 +42,7 @@ namespace Lormebex.Ciaza.Ciaza16
 				zakladka.Controls.Add(strony[i]);
 				this.tabControl.TabPages.Add(zakladka);
 			}
+			this.Ciaza.Page1.Opis.DataBadania.ValueChanged += new EventHandler(this.DataBadania_ValueChanged);
 			this.Nowe();
 		}
 
@@ -266,6 +267,11 @@ namespace Lormebex.Ciaza.Ciaza16
 			if (this.Ciaza.data == null) return;
 			this.Dane[DaneOsoboweDataModule.WIEK_KEY] = this.DataUrodzenia.Value.Date;
 			this.Wiek();
+		}
+
+		private void DataBadania_ValueChanged(object sender, EventArgs e)
+		{
+			if (this.Ciaza.data != null) this.Wiek();
 		}
 
 		private void buttonNowe_Click(object sender, EventArgs e)

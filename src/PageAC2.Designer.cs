@@ -276,11 +276,12 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox3
 			// 
 			this.checkBox3.Name = "checkBox3";
+			this.checkBox3.Size = new System.Drawing.Size(136, 24);
 			this.checkBox3.Text = "Campbell 1988";
 			// 
 			// tFT
 			// 
-			this.tFT.Location = new System.Drawing.Point(112, 4);
+			this.tFT.Location = new System.Drawing.Point(140, 4);
 			this.tFT.Name = "tFT";
 			// 
 			// eTC

@@ -48,6 +48,23 @@ namespace Lormebex.Tests
 		}
 
 		[Fact]
+		public void ZmianaIdPrzenosiBadanie()
+		{
+			using (Okno t = new Okno())
+			{
+				Badanie(t, 7, 1, 140, "48");
+				t.okno.Zapisz();
+				t.okno.ListaBadan.SelectedIndex = 0;
+				t.Klik(t.okno.panelPacjentka, "Otwórz");
+				t.okno.IdPacjentki.Value = 9;
+				t.okno.Zapisz();
+				Assert.Single(t.okno.ListaBadan.Items);
+				t.okno.IdPacjentki.Value = 7;
+				Assert.Empty(t.okno.ListaBadan.Items);
+			}
+		}
+
+		[Fact]
 		public void WczesniejszeBadaniaTejCiazyNaWykresach()
 		{
 			using (Okno t = new Okno())

@@ -57,6 +57,21 @@ namespace Lormebex.Tests
 		}
 
 		[Fact]
+		public void BezDatyPunktyIdaZaSrednia()
+		{
+			using (Okno t = new Okno())
+			{
+				Ciaza16Control c = t.c;
+				c.Page1.checkBoxNieznanaData.Checked = true;
+				c.Page2.checkBox3.Checked = true;
+				c.Page2.BPD.Text = "48";
+				c.Page2.BPD.Text = "58";
+				Assert.Equal("23+5", c.Page2.SredniWiekCiazy.Text);
+				Assert.Equal(23 + 5 / 7.0, ((PointF)c.Page5.WykresBPD.Points[0]).X, 4);
+			}
+		}
+
+		[Fact]
 		public void PunktMasyWedlugWybranegoWzoru()
 		{
 			using (Okno t = new Okno())

@@ -51,13 +51,16 @@ namespace Lormebex
 		}
 
 		/// <summary>
-		/// Saves an exam; a new exam (plik null) gets a new file. Returns the file.
+		/// Saves an exam; a new exam (plik null) gets a new file, and so does an exam whose patient
+		/// ID changed, whose old file is then removed. Returns the file.
 		/// </summary>
 		public string Zapisz(MainDataModule badanie, int idPacjenta, string plik)
 		{
-			if (plik == null) plik = Path.Combine(this.KatalogBadan, idPacjenta + "_" + DateTime.Now.Ticks + ".dat");
+			string stary = plik != null && !Path.GetFileName(plik).StartsWith(idPacjenta + "_") ? plik : null;
+			if (plik == null || stary != null) plik = Path.Combine(this.KatalogBadan, idPacjenta + "_" + DateTime.Now.Ticks + ".dat");
 			using (FileStream strumien = File.Create(plik))
 				new BinaryFormatter().Serialize(strumien, badanie);
+			if (stary != null) File.Delete(stary);
 			return plik;
 		}
 
