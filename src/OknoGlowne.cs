@@ -271,7 +271,7 @@ namespace Lormebex.Ciaza.Ciaza16
 
 		private void DataBadania_ValueChanged(object sender, EventArgs e)
 		{
-			if (this.Ciaza.data != null) this.Wiek();
+			this.Wiek();
 		}
 
 		private void buttonNowe_Click(object sender, EventArgs e)
