@@ -633,8 +633,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox17
 			// 
 			this.checkBox17.Name = "checkBox17";
-			this.checkBox17.Enabled = false;
-			this.checkBox17.Text = "brak wzoru";
+			this.checkBox17.Text = "Chitty 2002";
 			// 
 			// label15
 			// 
@@ -651,8 +650,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox18
 			// 
 			this.checkBox18.Name = "checkBox18";
-			this.checkBox18.Enabled = false;
-			this.checkBox18.Text = "brak wzoru";
+			this.checkBox18.Text = "Jeanty 1984";
 			// 
 			// label16
 			// 
@@ -713,8 +711,8 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox25
 			// 
 			this.checkBox25.Name = "checkBox25";
-			this.checkBox25.Enabled = false;
-			this.checkBox25.Text = "brak wzoru";
+			this.checkBox25.Size = new System.Drawing.Size(190, 24);
+			this.checkBox25.Text = "INTERGROWTH-21st 2021";
 			// 
 			// label18
 			// 

@@ -153,12 +153,12 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox20
 			// 
 			this.checkBox20.Name = "checkBox20";
-			this.checkBox20.Enabled = false;
-			this.checkBox20.Text = "brak wzoru";
+			this.checkBox20.Size = new System.Drawing.Size(136, 24);
+			this.checkBox20.Text = "Sukonpan 2008";
 			// 
 			// tOBD
 			// 
-			this.tOBD.Location = new System.Drawing.Point(112, 4);
+			this.tOBD.Location = new System.Drawing.Point(140, 4);
 			this.tOBD.Name = "tOBD";
 			// 
 			// eIOD
@@ -194,12 +194,12 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox21
 			// 
 			this.checkBox21.Name = "checkBox21";
-			this.checkBox21.Enabled = false;
-			this.checkBox21.Text = "brak wzoru";
+			this.checkBox21.Size = new System.Drawing.Size(136, 24);
+			this.checkBox21.Text = "Sukonpan 2008";
 			// 
 			// tIOD
 			// 
-			this.tIOD.Location = new System.Drawing.Point(112, 4);
+			this.tIOD.Location = new System.Drawing.Point(140, 4);
 			this.tIOD.Name = "tIOD";
 			// 
 			// eFIB
@@ -235,8 +235,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox22
 			// 
 			this.checkBox22.Name = "checkBox22";
-			this.checkBox22.Enabled = false;
-			this.checkBox22.Text = "brak wzoru";
+			this.checkBox22.Text = "Chitty 2002";
 			// 
 			// tFIB
 			// 
@@ -317,8 +316,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox5
 			// 
 			this.checkBox5.Name = "checkBox5";
-			this.checkBox5.Enabled = false;
-			this.checkBox5.Text = "brak wzoru";
+			this.checkBox5.Text = "Chitkara 1987";
 			// 
 			// tTC
 			// 
@@ -358,8 +356,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox6
 			// 
 			this.checkBox6.Name = "checkBox6";
-			this.checkBox6.Enabled = false;
-			this.checkBox6.Text = "brak wzoru";
+			this.checkBox6.Text = "Chitty 2002";
 			// 
 			// tTIB
 			// 
@@ -399,8 +396,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			// checkBox1
 			// 
 			this.checkBox1.Name = "checkBox1";
-			this.checkBox1.Enabled = false;
-			this.checkBox1.Text = "brak wzoru";
+			this.checkBox1.Text = "Chitty 2002";
 			// 
 			// tULN
 			// 

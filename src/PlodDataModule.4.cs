@@ -388,6 +388,7 @@ namespace Lormebex.Ciaza.Ciaza16
 					// above that use InvariantCulture, so its decimal separator follows the system
 					// settings. The same holds for IOD, FIB, FT, TC, TIB and ULN.
 					render.Write("OOD = " + vTCD.ToString());
+					render.Write("\u00A0mm ");
 					for(int x = ar.Count - 1;x >= 0;x--)
 					{
 						if(((val2 | Convert.ToInt32(Math.Pow(2, x))) == val2))
@@ -414,6 +415,7 @@ namespace Lormebex.Ciaza.Ciaza16
 				{
 					ArrayList ar = FunHelp.ObliczIOD(vTCD);
 					render.Write("IOD = " + vTCD.ToString());
+					render.Write("\u00A0mm ");
 					for(int x = ar.Count - 1;x >= 0;x--)
 					{
 						if(((val2 | Convert.ToInt32(Math.Pow(2, x))) == val2))
@@ -439,6 +441,7 @@ namespace Lormebex.Ciaza.Ciaza16
 				{
 					ArrayList ar = FunHelp.ObliczFIB(vTCD);
 					render.Write("FIB = " + vTCD.ToString());
+					render.Write("\u00A0mm ");
 					for(int x = ar.Count - 1;x >= 0;x--)
 					{
 						if(((val2 | Convert.ToInt32(Math.Pow(2, x))) == val2))
@@ -465,6 +468,7 @@ namespace Lormebex.Ciaza.Ciaza16
 				{
 					ArrayList ar = FunHelp.ObliczFT(vTCD);
 					render.Write("FT = " + vTCD.ToString());
+					render.Write("\u00A0mm ");
 					for(int x = ar.Count - 1;x >= 0;x--)
 					{
 						if(((val2 | Convert.ToInt32(Math.Pow(2, x))) == val2))
@@ -491,6 +495,7 @@ namespace Lormebex.Ciaza.Ciaza16
 				{
 					ArrayList ar = FunHelp.ObliczTC(vTCD);
 					render.Write("TC = " + vTCD.ToString());
+					render.Write("\u00A0mm ");
 					for(int x = ar.Count - 1;x >= 0;x--)
 					{
 						if(((val2 | Convert.ToInt32(Math.Pow(2, x))) == val2))
@@ -517,6 +522,7 @@ namespace Lormebex.Ciaza.Ciaza16
 				{
 					ArrayList ar = FunHelp.ObliczTIB(vTCD);
 					render.Write("TIB = " + vTCD.ToString());
+					render.Write("\u00A0mm ");
 					for(int x = ar.Count - 1;x >= 0;x--)
 					{
 						if(((val2 | Convert.ToInt32(Math.Pow(2, x))) == val2))
@@ -543,6 +549,7 @@ namespace Lormebex.Ciaza.Ciaza16
 				{
 					ArrayList ar = FunHelp.ObliczULN(vTCD);
 					render.Write("ULN = " + vTCD.ToString());
+					render.Write("\u00A0mm ");
 					for(int x = ar.Count - 1;x >= 0;x--)
 					{
 						if(((val2 | Convert.ToInt32(Math.Pow(2, x))) == val2))

@@ -22,8 +22,18 @@ namespace Lormebex.Tests
 			Assert.Equal(new[] { "Hadlock 1984;190;149;21+2", "INTERGROWTH-21st 2016;190;150;21+3" }, Wiek(FunHelp.ObliczHC_NEW2014(190)));
 			Assert.Equal(new[] { "Hadlock 1984;165;151;21+4", "INTERGROWTH-21st 2014;165;151;21+4" }, Wiek(FunHelp.ObliczAC_NEW2014(165)));
 			Assert.Equal(new[] { "Hadlock 1984;36;150;21+3", "INTERGROWTH-21st 2014;36;152;21+5" }, Wiek(FunHelp.ObliczFL_NEW2014(36)));
-			Assert.Equal(new[] { "Goldstein 1987;20;140;20+0" }, Wiek(FunHelp.ObliczTCD_NEW2014(20)));
+			Assert.Equal(new[] { "Goldstein 1987;20;140;20+0", "INTERGROWTH-21st 2021;20;138;19+5" }, Wiek(FunHelp.ObliczTCD_NEW2014(20)));
 			Assert.Equal(new[] { "Campbell 1988;30;135;19+2" }, Wiek(FunHelp.ObliczFT(30)));
+			// FORMULAS.md's hand-worked results for the rows that lacked a relation.
+			Assert.Equal(new[] { "Chitty 2002;30;136;19+3", "Jeanty 1984;30;139;19+6" }, Wiek(FunHelp.ObliczHL_NEW2014(30)));
+			Assert.Equal(new[] { "Sukonpan 2008;31;140;20+0" }, Wiek(FunHelp.ObliczOBD(31)));
+			Assert.Equal(new[] { "Sukonpan 2008;12;133;19+0" }, Wiek(FunHelp.ObliczIOD(12)));
+			Assert.Equal(new[] { "Chitty 2002;28;140;20+0" }, Wiek(FunHelp.ObliczFIB(28)));
+			Assert.Equal(new[] { "Chitkara 1987;128;141;20+1" }, Wiek(FunHelp.ObliczTC(128)));
+			Assert.Equal(new[] { "Chitty 2002;29;141;20+1" }, Wiek(FunHelp.ObliczTIB(29)));
+			Assert.Equal(new[] { "Chitty 2002;29;139;19+6" }, Wiek(FunHelp.ObliczULN(29)));
+			// Jeanty's table ends at 69 mm.
+			Assert.Equal("Jeanty 1984;70;;", FunHelp.ObliczHL_NEW2014(70)[1]);
 			// Outside the 14-40 week curve there is no INTERGROWTH age; no measurement, no age.
 			Assert.Equal("INTERGROWTH-21st 2014;5;;", FunHelp.ObliczBPD_NEW2014(5)[1]);
 			Assert.Equal("Hadlock 1984;0;;", FunHelp.ObliczFL_NEW2014(0)[0]);

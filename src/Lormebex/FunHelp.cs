@@ -100,34 +100,54 @@ namespace Lormebex
 				Wpis("INTERGROWTH-21st 2014", fl, Odwroc(delegate(double ga) { return -39.9616 + 4.32298 * ga - 0.0380156 * ga * ga; }, fl)) };
 		}
 
-		// No published dating relation for the humerus could be had here: the panel lists none.
+		// Jeanty P et al. 1984, J Ultrasound Med 3:75: age in days for each whole mm of HL from
+		// 10 to 69.
+		private static readonly int[] JeantyHL = {
+			88, 90, 92, 95, 97, 99, 102, 104, 106, 109,
+			111, 114, 117, 120, 122, 125, 127, 130, 133, 136,
+			139, 142, 145, 148, 151, 154, 158, 160, 164, 167,
+			170, 174, 177, 180, 183, 187, 190, 194, 197, 202,
+			205, 209, 212, 216, 220, 224, 228, 232, 235, 239,
+			244, 247, 251, 256, 260, 264, 268, 272, 277, 281 };
+
+		// Chitty LS, Altman DG 2002, BJOG 109:919: 50th centile in mm at week GA, inverted.
+		// Jeanty 1984: the table above, HL rounded to the nearest mm.
 		public static ArrayList ObliczHL_NEW2014(double hl)
 		{
-			return new ArrayList();
+			int mm = (int)Math.Round(hl, MidpointRounding.AwayFromZero);
+			return new ArrayList() {
+				Wpis("Chitty 2002", hl, Odwroc(delegate(double ga) { return 11.459 * ga - 2.2362 * ga * Math.Log(ga) - 63.704; }, hl)),
+				Wpis("Jeanty 1984", hl, mm >= 10 && mm <= 69 ? JeantyHL[mm - 10] / 7.0 : double.NaN) };
 		}
 
 		// Goldstein I et al. 1987, Am J Obstet Gynecol 156:1065: the transcerebellar diameter in mm
 		// equals the age in weeks.
+		// INTERGROWTH-21st, Rodriguez-Sibaja MJ et al. 2021, Ultrasound Obstet Gynecol 57:614:
+		// 50th centile in mm at week GA, inverted.
 		public static ArrayList ObliczTCD_NEW2014(double tcd)
 		{
-			return new ArrayList() { Wpis("Goldstein 1987", tcd, tcd) };
+			return new ArrayList() {
+				Wpis("Goldstein 1987", tcd, tcd),
+				Wpis("INTERGROWTH-21st 2021", tcd, Odwroc(delegate(double ga) { return -13.10907 + 20.8941 * Math.Sqrt(ga / 10) + 0.5035914 * Math.Pow(ga / 10, 3); }, tcd)) };
 		}
 
-		// No published dating relation for the orbits, fibula, thorax, tibia and ulna could be had
-		// here: their panels list none.
+		// Sukonpan K, Phupong V 2008, J Med Assoc Thai 91:1318: binocular distance in mm =
+		// 2.590 + 1.420 GA.
 		public static ArrayList ObliczOBD(double obd)
 		{
-			return new ArrayList();
+			return new ArrayList() { Wpis("Sukonpan 2008", obd, (obd - 2.590) / 1.420) };
 		}
 
+		// Sukonpan 2008: interocular distance in mm = 2.304 + 0.510 GA.
 		public static ArrayList ObliczIOD(double iod)
 		{
-			return new ArrayList();
+			return new ArrayList() { Wpis("Sukonpan 2008", iod, (iod - 2.304) / 0.510) };
 		}
 
+		// Chitty 2002: 50th centile in mm at week GA, inverted; so for the tibia and ulna.
 		public static ArrayList ObliczFIB(double fib)
 		{
-			return new ArrayList();
+			return new ArrayList() { Wpis("Chitty 2002", fib, Odwroc(delegate(double ga) { return 13697 / (ga * ga) - 2458.0 / ga + 116.51; }, fib)) };
 		}
 
 		// Campbell J et al. 1988, Obstet Gynecol 72:181: femur/foot length is 1 throughout
@@ -138,19 +158,21 @@ namespace Lormebex
 			return new ArrayList() { Wpis("Campbell 1988", ft, 10.35 + 2.460 * cm + 0.170 * cm * cm) };
 		}
 
+		// Chitkara U et al. 1987, Am J Obstet Gynecol 156:1069: the 50th centile grows linearly
+		// from 9.1 cm at 16 weeks to 30.9 cm at 40 weeks.
 		public static ArrayList ObliczTC(double tc)
 		{
-			return new ArrayList();
+			return new ArrayList() { Wpis("Chitkara 1987", tc, 16 + 24 * (tc / 10 - 9.1) / 21.8) };
 		}
 
 		public static ArrayList ObliczTIB(double tib)
 		{
-			return new ArrayList();
+			return new ArrayList() { Wpis("Chitty 2002", tib, Odwroc(delegate(double ga) { return 14451 / (ga * ga) - 2553.2 / ga + 120.05; }, tib)) };
 		}
 
 		public static ArrayList ObliczULN(double uln)
 		{
-			return new ArrayList();
+			return new ArrayList() { Wpis("Chitty 2002", uln, Odwroc(delegate(double ga) { return 11120 / (ga * ga) - 2146.3 / ga + 108.94; }, uln)) };
 		}
 
 		/// <summary>
