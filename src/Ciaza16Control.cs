@@ -247,14 +247,14 @@ namespace Lormebex.Ciaza.Ciaza16{
                 Page4 page4 = container.Page4;
                 if( page4 != null ) {
                     // Below 22 weeks the chart shows miscarriage risk, otherwise preterm birth
-                    // risk. Only the check box text is set in the second branch; the chart title
-                    // keeps its last value.
+                    // risk; the check box text and the chart title follow.
                     if(page1.Weeks < 22) {
                         page4.WykresRiskPoronCheck.Text = "Ryzyko poronienia %/długość szyjki macicy (mm)";
                         page4.WykresRISK.Tytul = "Ryzyko poronienia %/długość szyjki macicy (mm)";
                     }
                     else {
                         page4.WykresRiskPoronCheck.Text = "Ryzyko porodu przedwczesnego %/długość szyjki macicy (mm)";
+                        page4.WykresRISK.Tytul = "Ryzyko porodu przedwczesnego %/długość szyjki macicy (mm)";
                     }
                 }
             }

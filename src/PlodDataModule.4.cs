@@ -123,10 +123,10 @@ namespace Lormebex.Ciaza.Ciaza16
 				val5 = GetDouble(FOD_KEY);
 				if(val5 != 0.0)
 				{
-					// Corrected BPD is BPD squared times 1.265 divided by FOD. Example: BPD 80 mm
-					// and FOD 100 mm give 80 * 80 * 1.265 / 100 = 80.96 mm. When FOD is 0 the
-					// division is skipped, val3 stays 0, and nothing is printed.
-					val3 = val4 * val4 * 1.265 / val5;
+					// Corrected BPD is the square root of BPD times FOD divided by 1.265. Example:
+					// BPD 80 mm and FOD 100 mm give sqrt(80 * 100 / 1.265) = 79.52 mm. When FOD is
+					// 0 this is skipped, val3 stays 0, and nothing is printed.
+					val3 = Math.Sqrt(val4 * val5 / 1.265);
 				}
 				// The 0.001 threshold also skips output when FOD was 0 and no corrected value was
 				// computed.
@@ -789,7 +789,7 @@ namespace Lormebex.Ciaza.Ciaza16
 							if(jakasE) render.Write(", ");
 							jakasE = true;
 							render.Font(Render.DefaultUnderlineFont);
-							render.Write("z masami patologicznymi, ");
+							render.Write("z masami patologicznymi");
 							render.Font(Render.DefaultFont);
 						}
 						if((val1 | 4) == val1) 
@@ -797,7 +797,7 @@ namespace Lormebex.Ciaza.Ciaza16
 							if(jakasE) render.Write(", ");
 							jakasE = true;
 							render.Font(Render.DefaultUnderlineFont);
-							render.Write("ze zbiornikami płynowymi, ");
+							render.Write("ze zbiornikami płynowymi");
 							render.Font(Render.DefaultFont);
 						}
 						if((val1 | 8) == val1) 
@@ -805,7 +805,7 @@ namespace Lormebex.Ciaza.Ciaza16
 							if(jakasE) render.Write(", ");
 							jakasE = true;
 							render.Font(Render.DefaultUnderlineFont);
-							render.Write("z przesunięciem śródpiersia, ");
+							render.Write("z przesunięciem śródpiersia");
 							render.Font(Render.DefaultFont);
 						}
 						if((val1 | 16) == val1) 
@@ -813,7 +813,7 @@ namespace Lormebex.Ciaza.Ciaza16
 							if(jakasE) render.Write(", ");
 							jakasE = true;
 							render.Font(Render.DefaultUnderlineFont);
-							render.Write("z nieprawidłową przeponą, ");
+							render.Write("z nieprawidłową przeponą");
 							render.Font(Render.DefaultFont);
 						}
 					}
@@ -1424,15 +1424,14 @@ namespace Lormebex.Ciaza.Ciaza16
 								if(!EmptyVal(SERCE_HETEROTAKSJATEXTPOLISPLENIA_KEYIZO)) txttxt = txttxt + ": " + GetString(SERCE_HETEROTAKSJATEXTPOLISPLENIA_KEYIZO);
 								txttxt = txttxt + ", ";
 								int valCheck = GetInt(SERCE_HETEROTAKSJACHECKPOLISPLENIA_KEY);
-								// This is an else-if chain, so only the first set bit in the order
-								// 128, 64, 1, 2, 4, 16, 8, 32 adds text, even when several bits
-								// are set. The asplenia branch above tests only bit 1.
+								// Each set bit adds its text, in the order 128, 64, 1, 2, 4, 16, 8,
+								// 32. The asplenia branch above tests only bit 1.
 								if(valCheck == (valCheck|128) && !EmptyVal(SERCE_HETEROTAKSJATEXTPOLISPLENIA_KEY)) txttxt = txttxt + "serce: " + GetString(SERCE_HETEROTAKSJATEXTPOLISPLENIA_KEY) + ", ";
-								else if(valCheck == (valCheck|64)) txttxt = txttxt + "aorta położona centralnie, ";
-								else if(valCheck == (valCheck|1)) txttxt = txttxt + "żołądek i wątroba po lewej stronie, ";
-								else if(valCheck == (valCheck|2)) txttxt = txttxt + "żołądek i wątroba po prawej stronie, ";
-								else if(valCheck == (valCheck|4)) txttxt = txttxt + "żyła główna górna dodatkowa, ";
-								else if(valCheck == (valCheck|16))
+								if(valCheck == (valCheck|64)) txttxt = txttxt + "aorta położona centralnie, ";
+								if(valCheck == (valCheck|1)) txttxt = txttxt + "żołądek i wątroba po lewej stronie, ";
+								if(valCheck == (valCheck|2)) txttxt = txttxt + "żołądek i wątroba po prawej stronie, ";
+								if(valCheck == (valCheck|4)) txttxt = txttxt + "żyła główna górna dodatkowa, ";
+								if(valCheck == (valCheck|16))
 								{
 									txttxt = txttxt + "blok przedsionkowo-komorowy ";
 									int valCheckCheck = GetInt(SERCE_HETEROTAKSJARADIOBLOK_KEY);
@@ -1440,8 +1439,8 @@ namespace Lormebex.Ciaza.Ciaza16
 									if(valCheckCheck == 2) txttxt = txttxt + "2 stopnia, ";
 									if(valCheckCheck == 3) txttxt = txttxt + "3 stopnia, ";
 								}
-								else if(valCheck == (valCheck|8)) txttxt = txttxt + "'przerwanie' ciągłości żyły głównej dolnej, ";
-								else if(valCheck == (valCheck|32)) txttxt = txttxt + "żyła nieparzysta poszerzona, przebiega grzbietowo od aorty, ";
+								if(valCheck == (valCheck|8)) txttxt = txttxt + "'przerwanie' ciągłości żyły głównej dolnej, ";
+								if(valCheck == (valCheck|32)) txttxt = txttxt + "żyła nieparzysta poszerzona, przebiega grzbietowo od aorty, ";
 							}
 							render.Font(Render.DefaultUnderlineFont);
 						}

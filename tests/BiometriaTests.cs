@@ -53,6 +53,10 @@ namespace Lormebex.Tests
 				Assert.Equal(new[] { "69.2", "18.9", "21.8", "115.2" }, new[] { p.FLBPD.Text, p.FLHC.Text, p.FLAC.Text, p.HCAC.Text });
 				// Shepard 1982, Campbell 1975, Hadlock 1985 1-4 by hand, in grams.
 				Assert.Equal(new[] { "443", "444", "432", "432", "424", "427" }, new[] { p.ShepardBW.Text, p.CampbellBW.Text, p.Hadlock1BW.Text, p.Hadlock2BW.Text, p.Hadlock3BW.Text, p.Hadlock4BW.Text });
+				// Corrected BPD is the square root of BPD times FOD over 1.265.
+				p.FOD.Text = "65";
+				p.BPDSCheck.Checked = true;
+				Assert.Contains("BPD = 51.69\u00A0mm, BPD/s/ = 52\u00A0mm", t.Opis().ToString());
 				p.BPD.Text = "abc";
 				Assert.Equal("", p.checkBox3.Parent.Controls.OfType<System.Windows.Forms.Label>().First().Text);
 				Assert.Equal("", p.FLBPD.Text);

@@ -65,6 +65,12 @@ namespace Lormebex.Tests
 				p.SerceVSD.CheckState = CheckState.Unchecked;
 				p.SerceAVSD.CheckState = CheckState.Unchecked;
 				Assert.Contains("Patologie serca: prawidłowe. ", t.Opis().ToString());
+				// Left isomerism prints every finding ticked, not only the first.
+				p.SerceHeterotaksja.CheckState = CheckState.Checked;
+				p.radioButton14.Checked = true;
+				p.checkBox34.Checked = true;
+				p.checkBox36.Checked = true;
+				Assert.Contains("izomeryzm lewostronny (polisplenia), żołądek i wątroba po lewej stronie, żyła główna górna dodatkowa. ", t.Opis().ToString());
 			}
 		}
 
