@@ -242,41 +242,34 @@ namespace Lormebex.Ciaza.Ciaza16{
 
         private void Page1_OnObliczWiek(Page1 page1) {
             //Czy obliczanie ryzyka poronienia/porodu przedwczesnego w zależności od wieku ciążowego
-            Ciaza16Control container = this;
-            if( container != null ) {
-                Page4 page4 = container.Page4;
-                if( page4 != null ) {
-                    // Below 22 weeks the chart shows miscarriage risk, otherwise preterm birth
-                    // risk; the check box text and the chart title follow.
-                    if(page1.Weeks < 22) {
-                        page4.WykresRiskPoronCheck.Text = "Ryzyko poronienia %/długość szyjki macicy (mm)";
-                        page4.WykresRISK.Tytul = "Ryzyko poronienia %/długość szyjki macicy (mm)";
-                    }
-                    else {
-                        page4.WykresRiskPoronCheck.Text = "Ryzyko porodu przedwczesnego %/długość szyjki macicy (mm)";
-                        page4.WykresRISK.Tytul = "Ryzyko porodu przedwczesnego %/długość szyjki macicy (mm)";
-                    }
+            Page4 page4 = this.Page4;
+            if( page4 != null ) {
+                // Below 22 weeks the chart shows miscarriage risk, otherwise preterm birth
+                // risk; the check box text and the chart title follow.
+                if(page1.Weeks < 22) {
+                    page4.WykresRiskPoronCheck.Text = "Ryzyko poronienia %/długość szyjki macicy (mm)";
+                    page4.WykresRISK.Tytul = "Ryzyko poronienia %/długość szyjki macicy (mm)";
+                }
+                else {
+                    page4.WykresRiskPoronCheck.Text = "Ryzyko porodu przedwczesnego %/długość szyjki macicy (mm)";
+                    page4.WykresRISK.Tytul = "Ryzyko porodu przedwczesnego %/długość szyjki macicy (mm)";
                 }
             }
-            
-            Ciaza16Control container1 = this;
-            if( container1 != null ) {
-                Page5 page5 = container1.Page5;
-                if( page5 != null ) {
-                    // When Page1 gives no positive age, the biochemistry-based week count from
-                    // Page2 is used, if there is one. If neither is positive, the points move to x
-                    // = 0 or below.
-                    double weeks = TydzienWykresow();
-                    SetXValues(page5.WykresBPD, weeks);
-                    SetXValues(page5.WykresHC, weeks);
-                    SetXValues(page5.WykresAC, weeks);
-                    SetXValues(page5.WykresFL, weeks);
-                    SetXValues(page5.WykresPI, weeks);
-                    SetXValues(page5.WykresWaga, weeks);
-                    SetXValues(page5.WykresPIL, weeks);
-                    SetXValues(page5.WykresPIR, weeks);
-                    SetXValues(page5.WykresPISR, weeks);
-                }
+
+            Page5 page5 = this.Page5;
+            if( page5 != null ) {
+                // When Page1 gives no positive age, the biometry mean from Page2 is used, if there
+                // is one. If neither is positive, the points move to x = 0 or below.
+                double weeks = TydzienWykresow();
+                SetXValues(page5.WykresBPD, weeks);
+                SetXValues(page5.WykresHC, weeks);
+                SetXValues(page5.WykresAC, weeks);
+                SetXValues(page5.WykresFL, weeks);
+                SetXValues(page5.WykresPI, weeks);
+                SetXValues(page5.WykresWaga, weeks);
+                SetXValues(page5.WykresPIL, weeks);
+                SetXValues(page5.WykresPIR, weeks);
+                SetXValues(page5.WykresPISR, weeks);
             }
         }
 
@@ -285,7 +278,7 @@ namespace Lormebex.Ciaza.Ciaza16{
         /// </summary>
         public double TydzienWykresow() {
             double weeks = this.Page1.Weeks;
-            if(weeks <= 0 && this.Page2.BioChemicsWeeks > 0) weeks = this.Page2.BioChemicsWeeks;
+            if(weeks <= 0 && this.Page2.BiometryWeeks > 0) weeks = this.Page2.BiometryWeeks;
             return weeks;
         }
 
@@ -317,56 +310,51 @@ namespace Lormebex.Ciaza.Ciaza16{
         /// earlier chart points for it are reloaded.
         /// </summary>
         private void Page1_CiazaNumerChanged( Page1 page1 ) {
-            Ciaza16Control container = this;
-            if( container != null ) {
-                {
-                    int nr = Convert.ToInt32( page1.CiazaNumer.Value );
+            int nr = Convert.ToInt32( page1.CiazaNumer.Value );
 
-                    if( page1.nrCiazy2DataMiesiaczki != null ) {
-                        if( page1.nrCiazy2DataMiesiaczki.ContainsKey( nr ) ) {
-                            page1.OstatniaMiesiaczka.Value = (DateTime)page1.nrCiazy2DataMiesiaczki[nr];
-                        }
-                    }
+            if( page1.nrCiazy2DataMiesiaczki != null ) {
+                if( page1.nrCiazy2DataMiesiaczki.ContainsKey( nr ) ) {
+                    page1.OstatniaMiesiaczka.Value = (DateTime)page1.nrCiazy2DataMiesiaczki[nr];
+                }
+            }
 
-                    if( page1.nrCiazy2DataTransferu != null ) {
-                        if( page1.nrCiazy2DataTransferu.ContainsKey( nr ) ) {
-                            // A stored transfer or delivery date is reused only if it lies less
-                            // than 300 days before now. Older dates leave the field as it is.
-                            if( ( DateTime.Now - (DateTime)page1.nrCiazy2DataTransferu[nr] ).TotalDays < 300 ){
-                                page1.DataTransferu.Value = (DateTime)page1.nrCiazy2DataTransferu[nr];
-                            }
-                        }
-                    }
-
-                    if(page1.nrCiazy2DataPorodu != null){
-                        if(page1.nrCiazy2DataPorodu.ContainsKey(nr)){
-                            if((DateTime.Now - (DateTime)page1.nrCiazy2DataPorodu[nr]).TotalDays < 300){
-                                page1.dataZnanaPorodu.Value = (DateTime)page1.nrCiazy2DataPorodu[nr];
-                            }
-                        }
-                    }
-
-                    if( page1.nrCiazy2WybranyTypDaty != null ) {
-                        if( page1.nrCiazy2WybranyTypDaty.ContainsKey( nr ) ) {
-                            int wybranyTyp = (int)page1.nrCiazy2WybranyTypDaty[nr];
-                      
-                            // The stored date type maps to a radio button: 3 selects radioButton1,
-                            // 1 selects the transfer date, and any other value selects the last
-                            // menstrual period.
-                            if(wybranyTyp == 3) {
-                                page1.radioButton1.Checked = true;
-                            }else if(wybranyTyp == 1) {
-                                page1.radioButtonTransfer.Checked = true;
-                            }
-                            else {
-                                page1.radioButtonMiesiaczka.Checked = true;
-                            }
-                        }
+            if( page1.nrCiazy2DataTransferu != null ) {
+                if( page1.nrCiazy2DataTransferu.ContainsKey( nr ) ) {
+                    // A stored transfer or delivery date is reused only if it lies less
+                    // than 300 days before now. Older dates leave the field as it is.
+                    if( ( DateTime.Now - (DateTime)page1.nrCiazy2DataTransferu[nr] ).TotalDays < 300 ){
+                        page1.DataTransferu.Value = (DateTime)page1.nrCiazy2DataTransferu[nr];
                     }
                 }
-                container.data.LoadAdditionalData( Lormebex.DataManager.Instance );
-                container.UpdateExtraPoints();
             }
+
+            if(page1.nrCiazy2DataPorodu != null){
+                if(page1.nrCiazy2DataPorodu.ContainsKey(nr)){
+                    if((DateTime.Now - (DateTime)page1.nrCiazy2DataPorodu[nr]).TotalDays < 300){
+                        page1.dataZnanaPorodu.Value = (DateTime)page1.nrCiazy2DataPorodu[nr];
+                    }
+                }
+            }
+
+            if( page1.nrCiazy2WybranyTypDaty != null ) {
+                if( page1.nrCiazy2WybranyTypDaty.ContainsKey( nr ) ) {
+                    int wybranyTyp = (int)page1.nrCiazy2WybranyTypDaty[nr];
+              
+                    // The stored date type maps to a radio button: 3 selects radioButton1,
+                    // 1 selects the transfer date, and any other value selects the last
+                    // menstrual period.
+                    if(wybranyTyp == 3) {
+                        page1.radioButton1.Checked = true;
+                    }else if(wybranyTyp == 1) {
+                        page1.radioButtonTransfer.Checked = true;
+                    }
+                    else {
+                        page1.radioButtonMiesiaczka.Checked = true;
+                    }
+                }
+            }
+            this.data.LoadAdditionalData( Lormebex.DataManager.Instance );
+            this.UpdateExtraPoints();
         }
 
         private void Page1_NieznanaDataChanged(Page1 page1){
@@ -403,7 +391,7 @@ namespace Lormebex.Ciaza.Ciaza16{
                 int daysInWeek = 7;
           
                 if(sumaTygodniCiazy.Y != 0){
-                    return (int)(sumaTygodniCiazy.X/sumaTygodniCiazy.Y)/daysInWeek;
+                    return sumaTygodniCiazy.X/sumaTygodniCiazy.Y/daysInWeek;
                 }
                 else{
                     return (int)this.Page1.Weeks;

@@ -18,7 +18,7 @@ namespace Lormebex.Ciaza.Ciaza16
 		}
 
 		// SredniWiekCiazy "W+D" in weeks, 0 when empty or not a number.
-		public double BioChemicsWeeks
+		public double BiometryWeeks
 		{
 			get
 			{

@@ -671,7 +671,7 @@ namespace Lormebex.Ciaza.Ciaza16
 			DateTime om;
 			dataBadania = (DateTime)badanie[Lormebex.Common.BadanieDataModule.DATA_BADANIA_KEY];
 			om = (DateTime)data[CiazaDataModule.OM_KEY];
-			double weeks = (double)(ciaza.Page1.Weeks);
+			double weeks = ciaza.Page1.Weeks;
 
 			Lormebex.DataList plody = (Lormebex.DataList)data[Ciaza16DataModule.PLODY_KEY];
 			

@@ -115,25 +115,25 @@ namespace Lormebex.Ciaza.Ciaza16
 
 			//BPD
 			double val3 = 0;
-			double val4 = 0;
-			double val5 = 0;
+			double bpd = 0;
+			double fod = 0;
 			if(GetBool(BPDS_OB_KEY))
 			{
-				val4 = GetDouble(BPD_KEY);
-				val5 = GetDouble(FOD_KEY);
-				if(val5 != 0.0)
+				bpd = GetDouble(BPD_KEY);
+				fod = GetDouble(FOD_KEY);
+				if(fod != 0.0)
 				{
 					// Corrected BPD is the square root of BPD times FOD divided by 1.265. Example:
 					// BPD 80 mm and FOD 100 mm give sqrt(80 * 100 / 1.265) = 79.52 mm. When FOD is
 					// 0 this is skipped, val3 stays 0, and nothing is printed.
-					val3 = Math.Sqrt(val4 * val5 / 1.265);
+					val3 = Math.Sqrt(bpd * fod / 1.265);
 				}
 				// The 0.001 threshold also skips output when FOD was 0 and no corrected value was
 				// computed.
 				if(val3 > 0.001)
 				{
 					render.Write("BPD = " + val3.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) + "\u00A0mm");
-					render.Write(", BPD/s/ = " + val4.ToString(System.Globalization.CultureInfo.InvariantCulture) + "\u00A0mm");
+					render.Write(", BPD/s/ = " + bpd.ToString(System.Globalization.CultureInfo.InvariantCulture) + "\u00A0mm");
 				}
 			}
 			else

@@ -80,11 +80,11 @@ namespace Lormebex.Tests
 				Assert.Equal("21+5", p.SredniWiekCiazy.Text);
 				p.checkBox9.Checked = true;
 				Assert.Equal("21+4", p.SredniWiekCiazy.Text);
-				Assert.Equal(21 + 4 / 7.0, p.BioChemicsWeeks, 6);
+				Assert.Equal(21 + 4 / 7.0, p.BiometryWeeks, 6);
 				p.checkBox3.Checked = false;
 				p.checkBox9.Checked = false;
 				Assert.Equal("", p.SredniWiekCiazy.Text);
-				Assert.Equal(0, p.BioChemicsWeeks);
+				Assert.Equal(0, p.BiometryWeeks);
 			}
 		}
 	}

@@ -51,7 +51,7 @@ namespace Lormebex.Tests
 				// With no dated age the charts use the biometry mean.
 				c.Page2.checkBox3.Checked = true;
 				c.Page1.checkBoxNieznanaData.Checked = true;
-				Assert.Equal(c.Page2.BioChemicsWeeks, ((PointF)c.Page5.WykresBPD.Points[0]).X, 4);
+				Assert.Equal(c.Page2.BiometryWeeks, ((PointF)c.Page5.WykresBPD.Points[0]).X, 4);
 				Assert.Equal("Ryzyko poronienia %/długość szyjki macicy (mm)", c.Page4.WykresRiskPoronCheck.Text);
 			}
 		}
